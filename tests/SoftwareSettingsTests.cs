@@ -15,7 +15,7 @@ public class SoftwareSettingsTests
     [Fact]
     public void Header_ShowsEditionPhoneAndPicture()
     {
-        Assert.Contains("v" + s.Get_Edition(""), s.Get_Title(""));
+        Assert.Contains("v" + s.Get_Edition("").Trim(), s.Get_Title(""));
         Assert.Contains(s.Get_Fa_phone("").Trim(), s.Get_Phone(""));
         Assert.Contains(".", s.Get_Url(""));
         AssertFile(s.Get_Img(""));
